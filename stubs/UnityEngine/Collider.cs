@@ -1,0 +1,6 @@
+// Stand-in for the Unity engine; see README.
+namespace UnityEngine;
+
+public class Collider : Component
+{
+}

@@ -1,0 +1,26 @@
+// Stand-in for the Unity engine; see README.
+namespace UnityEngine;
+
+using System;
+
+public struct Vector3
+{
+	public float x, y, z;
+
+	public Vector3(float x, float y, float z)
+	{
+		this.x = x;
+		this.y = y;
+		this.z = z;
+	}
+
+	public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
+
+	public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+	public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+	public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+	public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
+
+	public override string ToString() => $"({x:0.###}, {y:0.###}, {z:0.###})";
+}
