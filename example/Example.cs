@@ -119,10 +119,10 @@ public static class Example
 	{
 		foreach (var field in behaviour.GetType().GetFields())
 		{
-			var type = field.FieldType;
-			var go = made.Find(g => g.name == field.Name);
 			if (field.GetValue(behaviour) != null)
 				continue;
+			var type = field.FieldType;
+			var go = made.Find(g => g.name == field.Name);
 			if (type == typeof(GUISkin))
 				field.SetValue(behaviour, new GUISkin { name = field.Name });
 			else if (type == typeof(Texture2D))
@@ -163,7 +163,7 @@ public static class Example
 				GameObject.scene.Find(g => g.name == words[1]).transform.position = new Vector3(Number(2), Number(3), Number(4));
 				break;
 			case "wait":
-				for (int i = 1; i < float.Parse(words[1]) * Engine.fps; i++)
+				for (int i = 1; i < Number(1) * Engine.fps; i++)
 					Engine.Frame();
 				break;
 		}

@@ -1,9 +1,9 @@
 // Stand-in for the Unity engine; see README.
-namespace UnityEngine;
-
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+
+namespace UnityEngine;
 
 // The host side: the frame loop that the engine runs, and what the example calls to start over.
 public static class Engine

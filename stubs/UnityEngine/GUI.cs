@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine; see README.
-namespace UnityEngine;
-
 using System.Collections.Generic;
+
+namespace UnityEngine;
 
 // Each control drawn in a frame is recorded for the host to show; a button acts as mouse button 0
 // goes down on it, a RepeatButton while it is held there.

@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine; see README.
-namespace UnityEngine;
-
 using System;
 using System.Linq;
+
+namespace UnityEngine;
 
 public class Mathf
 {

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine; see README.
-namespace UnityEngine;
-
 using System;
+
+namespace UnityEngine;
 
 public struct Vector3
 {
