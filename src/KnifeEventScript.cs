@@ -60,7 +60,8 @@ public class KnifeEventScript : MonoBehaviour
 
 
 
-        if (KnifeFlag == false)
+        // A choice counts only while the question is on screen.
+        if (KnifeFlag == false && DialogueEnabled && SpaceCheck == 1)
         {
             if (Input.GetKeyDown(KeyCode.Alpha1))
             {

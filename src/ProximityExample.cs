@@ -9,12 +9,15 @@ public class ProximityExample : MonoBehaviour
 	private bool played;
 	public float dist = 1;
 	
-	void FixedUpdate()
+	void LateUpdate()
 	{
 		// The dialog starts only when the player is within dist, no dialog is running, and neither
 		// delay nor played is set.
 		if (Vector3.Distance(player.position, transform.position) < dist && DialogUI.ended && Input.GetKeyDown(KeyCode.Mouse0) && !delay && !played && DialogUI.ended)
-		theDialog.Play();
+		{
+			theDialog.Play();
+			played = true;
+		}
 	}
 	
 	public IEnumerator Delay()

@@ -14,7 +14,7 @@ public class booksCountYouJumping : MonoBehaviour {
 
 	
 	
-	void FixedUpdate(){
+	void Update(){
 		
 		float checkDist = Vector3.Distance(player.position, transform.position);
 			
@@ -26,8 +26,8 @@ public class booksCountYouJumping : MonoBehaviour {
 		}
 		
 		
-	// At exactly five presses, makeActive and gameOver are switched on along with their children.
-	if (jumpCount == 5){
+	// At exactly dogJumps presses, makeActive and gameOver are switched on along with their children.
+	if (jumpCount == dogJumps){
 			makeActive.gameObject.SetActiveRecursively(true);
 			gameOver.gameObject.SetActiveRecursively(true);
 		}  

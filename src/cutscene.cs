@@ -23,16 +23,18 @@ public void  OnTriggerExit( Collider other  ){
 inArea=false;
 }
 public void  OnGUI(){
-// GetKeyUp is true for one frame, and OnGUI runs several times per frame, so the text area shows
-// only briefly and the index may advance more than once.
-if (inArea && Input.GetKeyUp(KeyCode.R)) {
+// GetKeyUp is true for the whole frame and OnGUI runs once for each GUI event, so R moves on only in
+// the Repaint pass; the string then stays up while the player is in the area.
+if (inArea && Input.GetKeyUp(KeyCode.R) && Event.current.type == EventType.Repaint) {
+// The index stops at the last string, so later presses repeat it instead of going out of range.
+if (isGUIDisplayed && currentStringIndex<textAreaStrings.Length-1)currentStringIndex+=1;
 print(currentStringIndex);
 print (textAreaStrings[currentStringIndex]);
+isGUIDisplayed=true;
+}
+if (inArea && isGUIDisplayed) {
 GUI.depth=0;
 string textAreaText=GUI.TextArea(new Rect(posX,posY,scaleX,scaleY),(textAreaStrings[currentStringIndex]).ToString());
-isGUIDisplayed=true;
-// The index stops at the last string, so later presses repeat it instead of going out of range.
-if (currentStringIndex<textAreaStrings.Length-1)currentStringIndex+=1;
 }
 }
 public void  Main(){}

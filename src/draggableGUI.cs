@@ -22,7 +22,7 @@ public void  Update(){
 if (Input.GetMouseButtonUp (0))
 isDragging = false; 
 }//Update
-public void Main(){
+public void Start(){
 myLeft =Screen.width - 150;
 }
 }//class

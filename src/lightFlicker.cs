@@ -15,7 +15,7 @@ public void  Update(){
 float noise=Mathf.PerlinNoise(random,Time.time*6);
 (this as MonoBehaviour).light.intensity=Mathf.Lerp(minIntensity, maxIntensity, noise);
 }
-public void  Main(){
+public void  Start(){
 random=Random.Range(0f,65535f);
 }
 }

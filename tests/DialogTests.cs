@@ -75,7 +75,9 @@ public class DialogTests
 	public void KnifeEventScriptTakesOneChoice()
 	{
 		Example.Build("KnifeEventScript");
+		Example.Do("key Alpha2");
 		Assert.Contains("I look sharp, how do\n you feel about this?", Example.Do("enter"));
+		Assert.Contains("I look sharp, how do\n you feel about this?", Example.Do("key Alpha2"));
 		Assert.Contains("Where Does the knife go?", Example.Do("key Space"));
 		Assert.Contains("You done did it now!", Example.Do("key Alpha1"));
 		Assert.Contains("You done did it now!", Example.Do("key Space"));

@@ -84,6 +84,7 @@ public class EventTests
 		Assert.DoesNotContain("TextArea", Example.Do("key R"));
 		Example.Do("enter");
 		Assert.Contains("TextArea (1, 1, 300, 60) The cat is up to something.", Example.Do("key R"));
+		Assert.Contains("The cat is up to something.", Example.Do(""));
 		Example.Do("key R");
 		Assert.Contains("Run!", Example.Do("key R"));
 		Assert.Contains("Run!", Example.Do("key R"));

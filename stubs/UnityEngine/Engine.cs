@@ -30,7 +30,6 @@ public static class Engine
 		{
 			b.loaded = true;
 			b.Send("Awake");
-			b.Send("Main");
 		}
 		foreach (var b in Live().Where(b => !b.started))
 		{
@@ -39,14 +38,14 @@ public static class Engine
 				b.StartCoroutine(routine);
 		}
 		foreach (var b in Live())
-			b.Send("FixedUpdate");
-		foreach (var b in Live())
 			b.Send("Update");
 		foreach (var w in waiting.Where(w => w.at <= Time.time && Live().Contains(w.owner)).ToList())
 		{
 			waiting.Remove(w);
 			Resume(w.owner, w.routine);
 		}
+		foreach (var b in Live())
+			b.Send("LateUpdate");
 		foreach (var b in Live())
 			b.Send("OnGUI");
 		foreach (var d in doomed.Where(d => d.at <= Time.time).ToList())
