@@ -30,9 +30,8 @@ public class DialogueScript : MonoBehaviour
         }
 
 
-        int SwitchVar = (int)SpaceCheck;
         // Each Space press moves one line forward. Counts above 3 leave Message unchanged.
-        switch (SwitchVar)
+        switch (SpaceCheck)
         {
             case 0:
                 Message = "I’m in the kitchen,\n I do the dog things!";

@@ -82,8 +82,7 @@ public class KnifeEventScript : MonoBehaviour
 
         }
 
-        int SwitchVar = (int)SpaceCheck;
-        switch (SwitchVar)
+        switch (SpaceCheck)
         {
 
             case 0:

@@ -54,8 +54,7 @@ public class OutdoorExitScript : MonoBehaviour
 
 
 
-            int SwitchVar = (int)ChatCount;
-            switch (SwitchVar)
+            switch (ChatCount)
             {
                 case 0:
                     Message = "Looks like you're going to the next room...";
