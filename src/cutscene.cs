@@ -34,7 +34,7 @@ isGUIDisplayed=true;
 }
 if (inArea && isGUIDisplayed) {
 GUI.depth=0;
-string textAreaText=GUI.TextArea(new Rect(posX,posY,scaleX,scaleY),(textAreaStrings[currentStringIndex]).ToString());
+GUI.TextArea(new Rect(posX,posY,scaleX,scaleY),textAreaStrings[currentStringIndex]);
 }
 }
 public void  Main(){}

@@ -13,7 +13,7 @@ public void  Update(){
 // The random offset gives each light its own noise row, and the factor of six sets the flicker
 // speed.
 float noise=Mathf.PerlinNoise(random,Time.time*6);
-(this as MonoBehaviour).light.intensity=Mathf.Lerp(minIntensity, maxIntensity, noise);
+light.intensity=Mathf.Lerp(minIntensity, maxIntensity, noise);
 }
 public void  Start(){
 random=Random.Range(0f,65535f);
